@@ -126,6 +126,8 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		public FrmPriceQueryBill()
 		{
 			InitializeComponent();
+			this.ntbMoneySum.TextChanged += new System.EventHandler(this.ntbSumPart_TextChanged);
+			this.ntbTaxSum.TextChanged += new System.EventHandler(this.ntbSumPart_TextChanged);
 		}
 
 		protected override void Dispose( bool disposing )
@@ -1289,6 +1291,11 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private void cbFax_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 		
+		}
+
+		private void ntbSumPart_TextChanged(object sender, System.EventArgs e)
+		{
+			ntbSum.Text = (decimal.Parse(ntbMoneySum.Text) + decimal.Parse(ntbTaxSum.Text)).ToString();
 		}
 	}
 }

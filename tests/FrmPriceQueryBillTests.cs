@@ -83,6 +83,20 @@ namespace PriceQueryBill.Tests
 		}
 
 		[Fact]
+		public void SumIsGoodsTotalPlusTaxTotal()
+		{
+			using (FrmPriceQueryBill form = new FrmPriceQueryBill())
+			{
+				TextBox sum = Find<TextBox>(form, "ntbSum");
+				Find<TextBox>(form, "ntbMoneySum").Text = "100.00";
+				Find<TextBox>(form, "ntbTaxSum").Text = "13.00";
+				Assert.Equal("113.00", sum.Text);
+				Find<TextBox>(form, "ntbTaxSum").Text = "6.50";
+				Assert.Equal("106.50", sum.Text);
+			}
+		}
+
+		[Fact]
 		public void ToolBarShowsTheButtonsTheFormTurnsOn()
 		{
 			using (FrmPriceQueryBill form = new FrmPriceQueryBill())
