@@ -18,9 +18,9 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private IKGradualLabel ikGradualLabel1;
 		private IKPanel ikPanel2;
 		private IKLabel lbNo;
-		private IKLabel lbShortName;
+		private IKLabel lbDate;
 		private IKTextButton tbNo;
-		private IKLabel lbBank;
+		private IKLabel lbToGet;
 		private IKTextBox txtCustomerShortName;
 		private IKLabel ikLabel1;
 		private IKTextButton tbCustomerNo;
@@ -28,7 +28,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private IKPanel ikPanel3;
 		private IKTabControl tbDetail;
 		private System.Windows.Forms.TabPage tpBasicInfo;
-		private IKLabel lbSendAdd;
+		private IKLabel lbDiscount;
 		private System.Windows.Forms.TabPage tabPage1;
 		private IKLabel ikLabel4;
 		private IKLabel ikLabel5;
@@ -58,7 +58,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		private IKDataGridTextBoxColumn ikDataGridTextBoxColumn10;
 		private IKLabel ikLabel3;
 		private IKLabel ikLabel20;
-		private IKLabel lbPayLimit;
+		private IKLabel lbSum;
 		private IKDataGridTextBoxColumn ikDataGridTextBoxColumn12;
 		private IKLabel ikLabel21;
 		private IKDateTimeText dtAssessDate;
@@ -181,7 +181,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			cbCurrency = new IKComboBoxEx();
 			ikLabel6 = new IKLabel();
 			ikLabel2 = new IKLabel();
-			lbBank = new IKLabel();
+			lbToGet = new IKLabel();
 			dtpValidDate = new IKDateTimePicker();
 			tbToGet = new IKNumericTextBox();
 			tpPrice = new System.Windows.Forms.TabPage();
@@ -206,7 +206,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			ntbMoneySum = new IKNumericTextBox();
 			ikLabel20 = new IKLabel();
 			ntbSum = new IKNumericTextBox();
-			lbPayLimit = new IKLabel();
+			lbSum = new IKLabel();
 			tabPage1 = new System.Windows.Forms.TabPage();
 			splitter1 = new System.Windows.Forms.Splitter();
 			dgRemark = new IKDataGridEx();
@@ -217,7 +217,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			ikDataGridTextBoxColumn3 = new IKDataGridTextBoxColumn();
 			ikPanel3 = new IKPanel();
 			cbPrincipal = new IKComboBoxExText();
-			lbShortName = new IKLabel();
+			lbDate = new IKLabel();
 			lbNo = new IKLabel();
 			txtCustomerShortName = new IKTextBox();
 			dtpDate = new IKDateTimePicker();
@@ -227,7 +227,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			dtpQueryDate = new IKDateTimePicker();
 			ikLabel22 = new IKLabel();
 			ikLabel7 = new IKLabel();
-			lbSendAdd = new IKLabel();
+			lbDiscount = new IKLabel();
 			cbTaxCurrency = new IKComboBoxEx();
 			ikLabel5 = new IKLabel();
 			ntbDiscount = new IKNumericTextBox();
@@ -306,7 +306,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			tpBasicInfo.Controls.Add(cbCurrency);
 			tpBasicInfo.Controls.Add(ikLabel6);
 			tpBasicInfo.Controls.Add(ikLabel2);
-			tpBasicInfo.Controls.Add(lbBank);
+			tpBasicInfo.Controls.Add(lbToGet);
 			tpBasicInfo.Controls.Add(dtpValidDate);
 			tpBasicInfo.Controls.Add(tbToGet);
 			tpBasicInfo.Location = new System.Drawing.Point(4, 24);
@@ -574,15 +574,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			ikLabel2.Text = "有效期至：";
 			ikLabel2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// lbBank
+			// lbToGet
 			// 
-			lbBank.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			lbBank.Location = new System.Drawing.Point(16, 16);
-			lbBank.Name = "lbBank";
-			lbBank.Size = new System.Drawing.Size(84, 20);
-			lbBank.TabIndex = 0;
-			lbBank.Text = "应收余额：";
-			lbBank.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			lbToGet.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			lbToGet.Location = new System.Drawing.Point(16, 16);
+			lbToGet.Name = "lbToGet";
+			lbToGet.Size = new System.Drawing.Size(84, 20);
+			lbToGet.TabIndex = 0;
+			lbToGet.Text = "应收余额：";
+			lbToGet.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// dtpValidDate
 			// 
@@ -752,7 +752,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			ikPanel4.Controls.Add(ntbMoneySum);
 			ikPanel4.Controls.Add(ikLabel20);
 			ikPanel4.Controls.Add(ntbSum);
-			ikPanel4.Controls.Add(lbPayLimit);
+			ikPanel4.Controls.Add(lbSum);
 			ikPanel4.Dock = System.Windows.Forms.DockStyle.Bottom;
 			ikPanel4.Location = new System.Drawing.Point(0, 208);
 			ikPanel4.Name = "ikPanel4";
@@ -849,15 +849,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			ntbSum.Text = "0.00";
 			ntbSum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// lbPayLimit
+			// lbSum
 			// 
-			lbPayLimit.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			lbPayLimit.Location = new System.Drawing.Point(20, 44);
-			lbPayLimit.Name = "lbPayLimit";
-			lbPayLimit.Size = new System.Drawing.Size(76, 16);
-			lbPayLimit.TabIndex = 6;
-			lbPayLimit.Text = "金额总计：";
-			lbPayLimit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			lbSum.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			lbSum.Location = new System.Drawing.Point(20, 44);
+			lbSum.Name = "lbSum";
+			lbSum.Size = new System.Drawing.Size(76, 16);
+			lbSum.TabIndex = 6;
+			lbSum.Text = "金额总计：";
+			lbSum.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// tabPage1
 			// 
@@ -955,7 +955,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			// 
 			ikPanel3.Controls.Add(ckSpecial);
 			ikPanel3.Controls.Add(cbPrincipal);
-			ikPanel3.Controls.Add(lbShortName);
+			ikPanel3.Controls.Add(lbDate);
 			ikPanel3.Controls.Add(lbNo);
 			ikPanel3.Controls.Add(txtCustomerShortName);
 			ikPanel3.Controls.Add(dtpDate);
@@ -965,7 +965,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			ikPanel3.Controls.Add(dtpQueryDate);
 			ikPanel3.Controls.Add(ikLabel22);
 			ikPanel3.Controls.Add(ikLabel7);
-			ikPanel3.Controls.Add(lbSendAdd);
+			ikPanel3.Controls.Add(lbDiscount);
 			ikPanel3.Controls.Add(cbTaxCurrency);
 			ikPanel3.Controls.Add(ikLabel5);
 			ikPanel3.Controls.Add(ntbDiscount);
@@ -986,15 +986,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			cbPrincipal.Size = new System.Drawing.Size(164, 32);
 			cbPrincipal.TabIndex = 10;
 			// 
-			// lbShortName
+			// lbDate
 			// 
-			lbShortName.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			lbShortName.Location = new System.Drawing.Point(12, 12);
-			lbShortName.Name = "lbShortName";
-			lbShortName.Size = new System.Drawing.Size(80, 16);
-			lbShortName.TabIndex = 0;
-			lbShortName.Text = "制单日期：";
-			lbShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			lbDate.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			lbDate.Location = new System.Drawing.Point(12, 12);
+			lbDate.Name = "lbDate";
+			lbDate.Size = new System.Drawing.Size(80, 16);
+			lbDate.TabIndex = 0;
+			lbDate.Text = "制单日期：";
+			lbDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// lbNo
 			// 
@@ -1079,15 +1079,15 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			ikLabel7.Text = "负责业务：";
 			ikLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// lbSendAdd
+			// lbDiscount
 			// 
-			lbSendAdd.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			lbSendAdd.Location = new System.Drawing.Point(244, 76);
-			lbSendAdd.Name = "lbSendAdd";
-			lbSendAdd.Size = new System.Drawing.Size(68, 20);
-			lbSendAdd.TabIndex = 13;
-			lbSendAdd.Text = "折\u3000扣：";
-			lbSendAdd.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			lbDiscount.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			lbDiscount.Location = new System.Drawing.Point(244, 76);
+			lbDiscount.Name = "lbDiscount";
+			lbDiscount.Size = new System.Drawing.Size(68, 20);
+			lbDiscount.TabIndex = 13;
+			lbDiscount.Text = "折\u3000扣：";
+			lbDiscount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
 			// cbTaxCurrency
 			// 
