@@ -66,7 +66,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 		/// <summary>
 		/// DropDownList limits the tax type to the four listed items. Free text cannot be typed.
 		/// </summary>
-		private IKComboBoxEx cbTaxCurrency;
+		private IKComboBoxEx cbTaxType;
 		private IKComboBoxEx cbLinkman;
 		private IKDateTimeText dtLastModDate;
 		private IKTextBox txtLastModUser;
@@ -228,7 +228,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			ikLabel22 = new IKLabel();
 			ikLabel7 = new IKLabel();
 			lbDiscount = new IKLabel();
-			cbTaxCurrency = new IKComboBoxEx();
+			cbTaxType = new IKComboBoxEx();
 			ikLabel5 = new IKLabel();
 			ntbDiscount = new IKNumericTextBox();
 			ikLabel4 = new IKLabel();
@@ -966,7 +966,7 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			ikPanel3.Controls.Add(ikLabel22);
 			ikPanel3.Controls.Add(ikLabel7);
 			ikPanel3.Controls.Add(lbDiscount);
-			ikPanel3.Controls.Add(cbTaxCurrency);
+			ikPanel3.Controls.Add(cbTaxType);
 			ikPanel3.Controls.Add(ikLabel5);
 			ikPanel3.Controls.Add(ntbDiscount);
 			ikPanel3.Controls.Add(ikLabel4);
@@ -1089,21 +1089,21 @@ namespace EvtaDor.BizPeri.Client.WinUI
 			lbDiscount.Text = "折\u3000扣：";
 			lbDiscount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// cbTaxCurrency
+			// cbTaxType
 			// 
-			cbTaxCurrency.AllDisplayNoOnly = true;
-			cbTaxCurrency.DrawBottomLine = true;
-			cbTaxCurrency.DrawMiddleLine = true;
-			cbTaxCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			cbTaxCurrency.Items.AddRange(new object[] {
+			cbTaxType.AllDisplayNoOnly = true;
+			cbTaxType.DrawBottomLine = true;
+			cbTaxType.DrawMiddleLine = true;
+			cbTaxType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			cbTaxType.Items.AddRange(new object[] {
 														  "外加",
 														  "内含",
 														  "零税",
 														  "免税"});
-			cbTaxCurrency.Location = new System.Drawing.Point(92, 73);
-			cbTaxCurrency.Name = "cbTaxCurrency";
-			cbTaxCurrency.Size = new System.Drawing.Size(132, 23);
-			cbTaxCurrency.TabIndex = 12;
+			cbTaxType.Location = new System.Drawing.Point(92, 73);
+			cbTaxType.Name = "cbTaxType";
+			cbTaxType.Size = new System.Drawing.Size(132, 23);
+			cbTaxType.TabIndex = 12;
 			// 
 			// ikLabel5
 			// 

@@ -45,7 +45,7 @@ namespace PriceQueryBill.Tests
 			using (FrmPriceQueryBill form = new FrmPriceQueryBill())
 			{
 				form.Show();
-				ComboBox taxType = Find<ComboBox>(form, "cbTaxCurrency");
+				ComboBox taxType = Find<ComboBox>(form, "cbTaxType");
 				Assert.Equal(new object[] { "外加", "内含", "零税", "免税" }, taxType.Items.Cast<object>());
 				taxType.Text = "内含";
 				Assert.Equal("内含", taxType.Text);
