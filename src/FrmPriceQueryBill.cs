@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.IO.Compression;
 using System.Windows.Forms;
 using Infoking.Common.Windows.Control;
 using Infoking.BizPeri.Windows.Control;
